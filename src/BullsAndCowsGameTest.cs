@@ -1,0 +1,34 @@
+namespace Ex._06.BullsAndCowsTests
+{
+    using System;
+    using BullsAndCows;
+    using Microsoft.VisualStudio.TestTools.UnitTesting;
+
+
+    using System.IO;
+
+    [TestClass]
+   public  class BullsAndCowsGameTest
+   {
+        [TestMethod]
+        public void StartTest()
+        {
+            string TestGet =  "1234";
+
+            StringReader sr = new StringReader(TestGet);
+
+            // Redirects console input to the string so Start reads "1234" instead of waiting for
+            // the keyboard.
+            Console.SetIn(sr);
+
+            BullsAndCowsGame.Start();
+
+            string TestGetexit = "exit";
+
+            StringReader srexit = new StringReader(TestGetexit);
+
+            // Replaces input again; only reads made after this point see "exit".
+            Console.SetIn(srexit);
+        }
+   }
+}
