@@ -20,8 +20,11 @@ namespace Ex._06.BullsAndCowsTests
             // Redirects console input to the string so Start reads "1234" instead of waiting for
             // the keyboard.
             Console.SetIn(sr);
+            var output = new StringWriter();
+            Console.SetOut(output);
 
             BullsAndCowsGame.Start();
+            Assert.Contains("Bulls: ", output.ToString());
 
             string TestGetexit = "exit";
 
@@ -29,6 +32,19 @@ namespace Ex._06.BullsAndCowsTests
 
             // Replaces input again; only reads made after this point see "exit".
             Console.SetIn(srexit);
+        }
+
+        [TestMethod]
+        public void ExitTest()
+        {
+            Console.SetIn(new StringReader("1123\nexit\n1234"));
+            var output = new StringWriter();
+            Console.SetOut(output);
+
+            BullsAndCowsGame.Start();
+
+            Assert.Contains("please", output.ToString());
+            Assert.DoesNotContain("Bulls: ", output.ToString());
         }
    }
 }

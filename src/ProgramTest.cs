@@ -20,7 +20,7 @@ namespace Ex._06.BullsAndCowsTests
             // the redirect is process-wide and persists.
             Console.SetIn(sr);
 
-            Program_Accessor.Main(args);
+            Program.Main(args);
         }
     }
 }

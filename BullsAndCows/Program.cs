@@ -1,0 +1,10 @@
+namespace BullsAndCows
+{
+    public class Program
+    {
+        public static void Main(string[] args)
+        {
+            BullsAndCowsGame.Start();
+        }
+    }
+}

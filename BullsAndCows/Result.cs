@@ -1,0 +1,9 @@
+namespace BullsAndCows
+{
+    public class Result
+    {
+        public int Bulls { get; set; }
+
+        public int Cows { get; set; }
+    }
+}
