@@ -14,9 +14,9 @@ namespace Ex._06.BullsAndCowsTests
             // Four distinct digits passed as a string, the same form ProgramTest feeds the console
             // game.
             string guessMock = "1234"; 
-            Result actual = new Result() { };
+            Result actual;
 
-            Result result = guessGame.TryToGuess(guessMock); 
+            guessGame.TryToGuess(guessMock); 
 
             string secret = null;
             for (int i = 0; i < 10000; i++)
