@@ -13,9 +13,9 @@ namespace Ex._06.BullsAndCowsTests
         [TestMethod]
         public void StartTest()
         {
-            string TestGet =  "1234";
+            string input =  "1234";
 
-            StringReader sr = new StringReader(TestGet);
+            StringReader sr = new StringReader(input);
 
             // Redirects console input to the string so Start reads "1234" instead of waiting for
             // the keyboard.
@@ -26,9 +26,9 @@ namespace Ex._06.BullsAndCowsTests
             BullsAndCowsGame.Start();
             Assert.Contains("Bulls: ", output.ToString());
 
-            string TestGetexit = "exit";
+            string exitInput = "exit";
 
-            StringReader srexit = new StringReader(TestGetexit);
+            StringReader srexit = new StringReader(exitInput);
 
             // Replaces input again; only reads made after this point see "exit".
             Console.SetIn(srexit);
